@@ -59,12 +59,15 @@ namespace Intel.DAL.Services.TargetState
     }
 
     /// <summary>
-    /// Hashing uses object identity, so equal definitions can hash differently and a hash-based
-    /// lookup will not find them as matches.
+    /// Hashes the three strings with the same culture compare as Equals, so equal definitions hash
+    /// alike; a null field hashes as 0.
     /// </summary>
     public override int GetHashCode()
     {
-      return base.GetHashCode();
+      StringComparer comparer = StringComparer.CurrentCulture;
+      return (ClientNamespaceName == null ? 0 : comparer.GetHashCode(ClientNamespaceName))
+        ^ (DeviceNodeType == null ? 0 : comparer.GetHashCode(DeviceNodeType))
+        ^ (InterfaceServiceName == null ? 0 : comparer.GetHashCode(InterfaceServiceName));
     }
 
     public override string ToString()

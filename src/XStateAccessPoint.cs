@@ -52,17 +52,19 @@ namespace Intel.DAL.Services.TargetState
       if (DeviceNode == null) throw new TargetStateArgumentNullException("DeviceNode");
 
       if(_Procedures==null) _Procedures = new List<IProcedure>();
+      List<IProcedure> compiled = new List<IProcedure>();
 
       foreach (IStateNav isnProcedureDefinition in XARProcedures)
       {
         // Create procedure
         IProcedure Procedure = JobService.CompileProcedureDefinition(isnProcedureDefinition);
-        // One failing definition stops the loop, leaving procedures compiled so far in the list
-        // while the pending definitions stay unchanged.
+        // One failing definition stops the loop before any procedure is added, while the pending
+        // definitions stay unchanged, so a retry compiles each of them once.
         if (Procedure == null) throw new TargetStateSetupException(String.Format(Properties.TargetState.Default.UnableToCompileProcedureException, this.eStateOperation));
 
-        _Procedures.Add( Procedure);
+        compiled.Add( Procedure);
       }
+      _Procedures.AddRange(compiled);
       
       // Procedures are allocated, we don't need to do anything here again
       XARProcedures = new List<IStateNav>();

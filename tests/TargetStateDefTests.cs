@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Intel.DAL.Common.IState;
 using Intel.DAL.Services.TargetState;
 using Xunit;
@@ -42,6 +43,7 @@ namespace TargetState.Tests
       TargetStateDef a = new TargetStateDef { ClientNamespaceName = "Core", InterfaceServiceName = "CoreLoader", DeviceNodeType = "LCore" };
       TargetStateDef b = new TargetStateDef { ClientNamespaceName = "Core", InterfaceServiceName = "CoreLoader", DeviceNodeType = "LCore" };
       Assert.True(a.Equals(b));
+      Assert.Contains(b, new HashSet<TargetStateDef> { a });
       b.InterfaceServiceName = "Other";
       Assert.False(a.Equals(b));
       b.InterfaceServiceName = "CoreLoader";
