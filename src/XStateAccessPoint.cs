@@ -23,10 +23,10 @@ namespace Intel.DAL.Services.TargetState
       XARProcedures.Add(isnXARProcedure);
     }
 
-    public XStateAccessPoint(EStateOperation eStateOperation, List<IStateNav> isnXARProcedure)
+    public XStateAccessPoint(EStateOperation eStateOperation, List<IStateNav> isnXARProcedures)
     {
       this.eStateOperation = eStateOperation;
-      this.XARProcedures = isnXARProcedure;
+      this.XARProcedures = isnXARProcedures;
     }
 
     /// <summary>
